@@ -1,0 +1,63 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace DecoratorPatternDemo.Tests
+{
+    /// <summary>
+    /// Plays the person at the modal windows that a call opens: a Windows Forms timer, started
+    /// before the call, does each step once the newest open window is the one it is meant for.
+    /// </summary>
+    static class Person
+    {
+        internal sealed class Step
+        {
+            internal Func<Form, bool> For;
+            internal Action<Form> Act;
+        }
+
+        internal static Step TypesPassword(string text)
+        {
+            return new Step { For = f => f is FormPassword, Act = f => { f.Controls["txtPass"].Text = text; Press(f, "button1"); } };
+        }
+
+        /// <summary>Types a valid password, then presses Cancel.</summary>
+        internal static readonly Step CancelsPassword =
+            new Step { For = f => f is FormPassword, Act = f => { f.Controls["txtPass"].Text = "secret1"; Press(f, "button2"); } };
+
+        internal static readonly Step ClosesMessage =
+            new Step { For = f => !(f is FormPassword), Act = f => f.Close() };
+
+        internal static void Press(Control parent, string button)
+        {
+            ((Button)parent.Controls.Find(button, true)[0]).PerformClick();
+        }
+
+        /// <summary>Runs call with the steps; fails if any step was not done.</summary>
+        internal static void Does(Action call, params Step[] steps)
+        {
+            var queue = new Queue<Step>(steps);
+            int ticks = 0;
+            using (var timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    var open = Application.OpenForms.Cast<Form>().Where(f => f.Visible && !(f is Form1)).ToList();
+                    // A window that no step closes would block the call for ever.
+                    if (++ticks > 200)
+                        open.ForEach(f => f.Close());
+                    var top = open.LastOrDefault();
+                    if (top == null || queue.Count == 0 || !queue.Peek().For(top))
+                        return;
+                    var step = queue.Dequeue();
+                    top.BeginInvoke(new Action(() => step.Act(top)));
+                };
+                timer.Start();
+                call();
+            }
+            Assert.Empty(queue);
+        }
+    }
+}
