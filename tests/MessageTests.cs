@@ -70,6 +70,22 @@ namespace DecoratorPatternDemo.Tests
         }
 
         [Fact]
+        public void Secure_writer_and_reader_give_the_text_back()
+        {
+            Write(new SecureMessageWriter(new MessageWriter()), "hello world");
+            Assert.Equal("hello world", Read(new SecureMessageReader(new MessageReader())));
+        }
+
+        [Fact]
+        public void Secure_encrypted_writer_stores_base64_and_reader_gives_the_text_back()
+        {
+            Write(new SecureMessageWriter(new EncryptedMessageWriter(new MessageWriter())), "hello world", Person.TypesPassword("secret1"));
+            Convert.FromBase64String(File.ReadAllText(path));
+            Assert.DoesNotContain("hello", File.ReadAllText(path));
+            Assert.Equal("hello world", Read(new SecureMessageReader(new EncryptedMessageReader(new MessageReader())), Person.TypesPassword("secret1")));
+        }
+
+        [Fact]
         public void Cancel_at_the_password_leaves_the_file_unchanged()
         {
             File.WriteAllText(path, "old");
