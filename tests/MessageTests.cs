@@ -80,8 +80,9 @@ namespace DecoratorPatternDemo.Tests
         public void Secure_encrypted_writer_stores_base64_and_reader_gives_the_text_back()
         {
             Write(new SecureMessageWriter(new EncryptedMessageWriter(new MessageWriter())), "hello world", Person.TypesPassword("secret1"));
-            Convert.FromBase64String(File.ReadAllText(path));
-            Assert.DoesNotContain("hello", File.ReadAllText(path));
+            string stored = File.ReadAllText(path);
+            Assert.DoesNotContain("hello", stored);
+            Convert.FromBase64String(stored);
             Assert.Equal("hello world", Read(new SecureMessageReader(new EncryptedMessageReader(new MessageReader())), Person.TypesPassword("secret1")));
         }
 
