@@ -10,11 +10,6 @@ namespace DecoratorPatternDemo.Tests
         // Form1's path; under Mono on Linux a file of that name in the current folder.
         const string FilePath = @"C:\mysample.txt";
 
-        static Control Find(Form form, string name)
-        {
-            return form.Controls.Find(name, true)[0];
-        }
-
         [Fact]
         public void Empty_message_writes_nothing()
         {
@@ -24,7 +19,7 @@ namespace DecoratorPatternDemo.Tests
                 form.Show();
                 Person.Press(form, "bnMsgWriter");
                 Assert.False(File.Exists(FilePath));
-                Assert.False(Find(form, "bnMessageReader").Enabled);
+                Assert.False(Person.Find(form, "bnMessageReader").Enabled);
             }
         }
 
@@ -34,14 +29,14 @@ namespace DecoratorPatternDemo.Tests
             using (var form = new Form1())
             {
                 form.Show();
-                Find(form, "txtMessage").Text = "hello world";
+                Person.Find(form, "txtMessage").Text = "hello world";
                 Person.Press(form, "bnMsgWriter");
                 Person.Does(() => Person.Press(form, "bnEncryptedMsg"), Person.TypesPassword("secret1"));
-                var enabled = Find(form, "grpReaders").Controls.Cast<Control>().Where(c => c.Enabled).Select(c => c.Name);
+                var enabled = Person.Find(form, "grpReaders").Controls.Cast<Control>().Where(c => c.Enabled).Select(c => c.Name);
                 Assert.Equal(new[] { "bnEncryptedMsgReader" }, enabled);
 
                 Person.Does(() => Person.Press(form, "bnEncryptedMsgReader"), Person.TypesPassword("secret1"));
-                Assert.Equal("hello world", Find(form, "txtContents").Text);
+                Assert.Equal("hello world", Person.Find(form, "txtContents").Text);
             }
         }
     }

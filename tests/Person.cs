@@ -30,9 +30,14 @@ namespace DecoratorPatternDemo.Tests
         internal static readonly Step ClosesMessage =
             new Step { For = f => !(f is FormPassword), Act = f => f.Close() };
 
+        internal static Control Find(Control parent, string name)
+        {
+            return parent.Controls.Find(name, true)[0];
+        }
+
         internal static void Press(Control parent, string button)
         {
-            ((Button)parent.Controls.Find(button, true)[0]).PerformClick();
+            ((Button)Find(parent, button)).PerformClick();
         }
 
         /// <summary>Runs call with the steps; fails if any step was not done.</summary>
