@@ -18,14 +18,19 @@ namespace DecoratorPatternDemo.Tests
             internal Action<Form> Act;
         }
 
+        static Step AtPassword(string text, string button)
+        {
+            return new Step { For = f => f is FormPassword, Act = f => { Find(f, "txtPass").Text = text; Press(f, button); } };
+        }
+
+        /// <summary>Types text, then presses Ok.</summary>
         internal static Step TypesPassword(string text)
         {
-            return new Step { For = f => f is FormPassword, Act = f => { f.Controls["txtPass"].Text = text; Press(f, "button1"); } };
+            return AtPassword(text, "button1");
         }
 
         /// <summary>Types a valid password, then presses Cancel.</summary>
-        internal static readonly Step CancelsPassword =
-            new Step { For = f => f is FormPassword, Act = f => { f.Controls["txtPass"].Text = "secret1"; Press(f, "button2"); } };
+        internal static readonly Step CancelsPassword = AtPassword("secret1", "button2");
 
         internal static readonly Step ClosesMessage =
             new Step { For = f => !(f is FormPassword), Act = f => f.Close() };
