@@ -32,11 +32,13 @@ namespace DecoratorPatternDemo
 
         public static string GetPassword()
         {
-            FormPassword frmPass = new FormPassword();
-            // Cancel or closing the dialog returns null, which callers treat as abort.
-            if (frmPass.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            using (FormPassword frmPass = new FormPassword())
             {
-                return frmPass.password;
+                // Cancel or closing the dialog returns null, which callers treat as abort.
+                if (frmPass.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    return frmPass.password;
+                }
             }
             return null;
 
