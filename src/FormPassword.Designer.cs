@@ -31,8 +31,8 @@ namespace DecoratorPatternDemo
             this.lblPass = new System.Windows.Forms.Label();
             this.txtPass = new System.Windows.Forms.TextBox();
             this.lblInfo = new System.Windows.Forms.Label();
-            this.button1 = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.bnOk = new System.Windows.Forms.Button();
+            this.bnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lblPass
@@ -60,33 +60,33 @@ namespace DecoratorPatternDemo
             this.lblInfo.TabIndex = 0;
             this.lblInfo.Text = "6 characters minimum";
             // 
-            // button1
+            // bnOk
             // 
-            this.button1.Location = new System.Drawing.Point(42, 45);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(100, 22);
-            this.button1.TabIndex = 2;
-            this.button1.Text = "Ok";
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.bnOk.Location = new System.Drawing.Point(42, 45);
+            this.bnOk.Name = "bnOk";
+            this.bnOk.Size = new System.Drawing.Size(100, 22);
+            this.bnOk.TabIndex = 2;
+            this.bnOk.Text = "Ok";
+            this.bnOk.UseVisualStyleBackColor = true;
+            this.bnOk.Click += new System.EventHandler(this.bnOk_Click);
             // 
-            // button2
+            // bnCancel
             // 
-            this.button2.Location = new System.Drawing.Point(185, 45);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(100, 22);
-            this.button2.TabIndex = 2;
-            this.button2.Text = "Cancel";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.bnCancel.Location = new System.Drawing.Point(185, 45);
+            this.bnCancel.Name = "bnCancel";
+            this.bnCancel.Size = new System.Drawing.Size(100, 22);
+            this.bnCancel.TabIndex = 2;
+            this.bnCancel.Text = "Cancel";
+            this.bnCancel.UseVisualStyleBackColor = true;
+            this.bnCancel.Click += new System.EventHandler(this.bnCancel_Click);
             // 
             // FormPassword
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(358, 67);
-            this.Controls.Add(this.button2);
-            this.Controls.Add(this.button1);
+            this.Controls.Add(this.bnCancel);
+            this.Controls.Add(this.bnOk);
             this.Controls.Add(this.txtPass);
             this.Controls.Add(this.lblInfo);
             this.Controls.Add(this.lblPass);
@@ -102,7 +102,7 @@ namespace DecoratorPatternDemo
         private System.Windows.Forms.Label lblPass;
         private System.Windows.Forms.TextBox txtPass;
         private System.Windows.Forms.Label lblInfo;
-        private System.Windows.Forms.Button button1;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button bnOk;
+        private System.Windows.Forms.Button bnCancel;
     }
 }

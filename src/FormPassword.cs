@@ -19,7 +19,7 @@ namespace DecoratorPatternDemo
             InitializeComponent();
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void bnOk_Click(object sender, EventArgs e)
         {
             // Needs at least six characters, as lblInfo says. When it fails, DialogResult stays
             // unset, so the dialog stays open.
@@ -29,7 +29,7 @@ namespace DecoratorPatternDemo
                 this.DialogResult = DialogResult.OK;
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void bnCancel_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Cancel;
         }

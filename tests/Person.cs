@@ -26,11 +26,11 @@ namespace DecoratorPatternDemo.Tests
         /// <summary>Types text, then presses Ok.</summary>
         internal static Step TypesPassword(string text)
         {
-            return AtPassword(text, "button1");
+            return AtPassword(text, "bnOk");
         }
 
         /// <summary>Types a valid password, then presses Cancel.</summary>
-        internal static readonly Step CancelsPassword = AtPassword("secret1", "button2");
+        internal static readonly Step CancelsPassword = AtPassword("secret1", "bnCancel");
 
         internal static readonly Step ClosesMessage =
             new Step { For = f => !(f is FormPassword), Act = f => f.Close() };
